@@ -12,7 +12,7 @@ namespace facebook.Schema {
         public static explicit operator container(System.Xml.Linq.XElement xe) {
             // Both the conversion and the metadata use the same type manager instance, so lookups
             // during conversion and validation resolve against one schema set.
-            return Microsoft.Xml.Schema.Linq.XTypedServices.ToXTypedElement<container>(xe, ((Microsoft.Xml.Schema.Linq.ILinqToXsdTypeManager)(LinqToXsdTypeManager.Instance)));
+            return Microsoft.Xml.Schema.Linq.XTypedServices.ToXTypedElement<container>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
